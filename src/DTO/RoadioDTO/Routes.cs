@@ -1,6 +1,6 @@
 namespace RoadioDTO
 {
-    class Routes
+    public class Routes
     {
         private int Route_Id;
         private float source_lat;

@@ -1,6 +1,6 @@
 namespace RoadioDTO
 {
-    class Reports
+    public class Reports
     {
         private int R_Id;
         private string U_contact;
